@@ -17,8 +17,7 @@ namespace WpfApplication3
         private void cmdNewButton_Click(object sender, RoutedEventArgs e)
         {
             string str = this.txtMain.Text;
-            // A name of only spaces passes this check.
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrWhiteSpace(str))
             {
                 // IsChecked is a nullable bool; Value throws if it is null, which the XAML
                 // checkbox never reaches because IsThreeState is left off.
