@@ -9,10 +9,9 @@ namespace WpfApplication3
     {
         public MainWindow()
         {
-            string str = "שם הטופס שלי from string";
             InitializeComponent();
             // Set after InitializeComponent so it replaces the Title given in the XAML.
-            this.Title = str;
+            this.Title = "שם הטופס שלי from string";
         }
         private void cmdNewButton_Click(object sender, RoutedEventArgs e)
         {
@@ -22,7 +21,7 @@ namespace WpfApplication3
                 // IsChecked is a nullable bool; Value throws if it is null, which the XAML
                 // checkbox never reaches because IsThreeState is left off.
                 if (this.CheckIfChange.IsChecked.Value)
-                    this.cmdNewButton.Content = (object)str;
+                    this.cmdNewButton.Content = str;
                 else
                     MessageBox.Show("Check the CheckBox");
             }
