@@ -15,13 +15,13 @@ namespace WpfApplication3
         }
         private void cmdNewButton_Click(object sender, RoutedEventArgs e)
         {
-            string str = this.txtMain.Text;
-            if (!string.IsNullOrWhiteSpace(str))
+            string name = this.txtMain.Text;
+            if (!string.IsNullOrWhiteSpace(name))
             {
                 // IsChecked is a nullable bool; Value throws if it is null, which the XAML
                 // checkbox never reaches because IsThreeState is left off.
                 if (this.CheckIfChange.IsChecked.Value)
-                    this.cmdNewButton.Content = str;
+                    this.cmdNewButton.Content = name;
                 else
                     MessageBox.Show("Check the CheckBox");
             }
